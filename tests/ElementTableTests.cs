@@ -44,9 +44,9 @@ namespace ElementSymbolMemorizeAssistant.Tests
         }
 
         [Theory]
-        [InlineData("rdbAllRange", 1)]
-        [InlineData("rdbThirdPeriod", 0)]
-        public void PeriodQuestionWarnsOnceOfClashesInRange(string rangeButton, int warnings)
+        [InlineData("rdbAllRange", 118, 1)]
+        [InlineData("rdbThirdPeriod", 18, 0)]
+        public void PeriodQuestionWarnsOnceOfClashesInRange(string rangeButton, int max, int warnings)
         {
             FormSetTests.ResetData();
             LoadTable();
@@ -57,7 +57,7 @@ namespace ElementSymbolMemorizeAssistant.Tests
 
             Assert.Equal(Enumerable.Repeat("注意", warnings), captions);
             Assert.Equal(EQuestion.EPeriod, CData.eQuestion);
-            Assert.Equal(rangeButton == "rdbAllRange" ? 118 : 18, CData.maxQuestion);
+            Assert.Equal(max, CData.maxQuestion);
             Assert.True(form.IsDisposed);
         }
     }
