@@ -92,8 +92,7 @@ namespace ElementSymbolMemorizeAssistant.Tests
                 Assert.True(Find<RadioButton>(form, "rdbIncrease").Checked);
                 Assert.True(Find<RadioButton>(form, "rdbCustomRange").Checked);
                 Assert.True(Find<RadioButton>(form, "rdbPeriod").Checked);
-                Assert.Equal(new[] { false, false, true, false, false, true, false, false },
-                    answerBoxes.Select(n => Find<CheckBox>(form, n).Checked));
+                Assert.Equal(Answers(), answerBoxes.Select(n => Find<CheckBox>(form, n).Checked));
                 var lower = Find<NumericUpDown>(form, "nudLowerRange");
                 var upper = Find<NumericUpDown>(form, "nudUpperRange");
                 Assert.Equal(5M, lower.Value);
@@ -138,6 +137,8 @@ namespace ElementSymbolMemorizeAssistant.Tests
         public void SetWithNoAnswerWarnsAndSavesNothing()
         {
             ResetData();
+            var settings = Settings();
+            var answers = Answers();
             using (var form = OpenForm())
             {
                 Find<RadioButton>(form, "rdbAuto").Checked = true;
@@ -147,8 +148,8 @@ namespace ElementSymbolMemorizeAssistant.Tests
 
                 Assert.Equal(new[] { "注意" }, ClickAndCloseMessages(form, "btnOK"));
 
-                Assert.Equal((false, false, ERange.ECustom, 5, 30, EQuestion.EPeriod, 1.5M), Settings());
-                Assert.Equal(new[] { false, false, true, false, false, true, false, false }, Answers());
+                Assert.Equal(settings, Settings());
+                Assert.Equal(answers, Answers());
                 Assert.False(form.IsDisposed);
                 Assert.True(form.Visible);
             }
@@ -173,6 +174,8 @@ namespace ElementSymbolMemorizeAssistant.Tests
         public void CancelClosesWithoutSaving()
         {
             ResetData();
+            var settings = Settings();
+            var answers = Answers();
             var form = OpenForm();
             Find<RadioButton>(form, "rdbAuto").Checked = true;
             Find<RadioButton>(form, "rdbAllRange").Checked = true;
@@ -180,8 +183,8 @@ namespace ElementSymbolMemorizeAssistant.Tests
 
             Assert.Empty(ClickAndCloseMessages(form, "btnCancel"));
 
-            Assert.Equal((false, false, ERange.ECustom, 5, 30, EQuestion.EPeriod, 1.5M), Settings());
-            Assert.Equal(new[] { false, false, true, false, false, true, false, false }, Answers());
+            Assert.Equal(settings, Settings());
+            Assert.Equal(answers, Answers());
             Assert.True(form.IsDisposed);
         }
     }
