@@ -74,6 +74,7 @@ namespace ElementSymbolMemorizeAssistant
 
 			btnClose.Click += btnClose_Click;
 			btnStart.Click += btnStart_Click;
+			Closed += WindowStart_Closed;
 			
 			rowDef1.Height = new GridLength( 1, GridUnitType.Star );
 			rowDef2.Height = new GridLength( 80 );
@@ -271,6 +272,15 @@ namespace ElementSymbolMemorizeAssistant
 		void btnClose_Click( object sender, RoutedEventArgs e )
 		{
 			Close();
+		}
+
+		/// <summary>
+		/// Closing the drill by any means releases the timer, so it no longer ticks on the closed
+		/// window.
+		/// </summary>
+		void WindowStart_Closed( object sender, EventArgs e )
+		{
+			timer.Dispose();
 		}
 
 		void btnStart_Click( object sender, RoutedEventArgs e )
