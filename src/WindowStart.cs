@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Media;
-using WPF = System.Windows;
 using WFO = System.Windows.Forms;
 
 namespace ElementSymbolMemorizeAssistant
@@ -18,7 +17,6 @@ namespace ElementSymbolMemorizeAssistant
 	/// </summary>
 	public class WindowStart : Window
 	{
-		private int seed;
 		private Random rnd;
 
 		Grid grid = new Grid();
@@ -59,7 +57,7 @@ namespace ElementSymbolMemorizeAssistant
 		public WindowStart()
 		{
 			// The tick count is the seed, so each drill opening gives a different random order.
-			seed = Environment.TickCount; rnd = new Random( seed );
+			rnd = new Random( Environment.TickCount );
 
 			Title = "元素記号 暗記アシスタント";
 
