@@ -101,12 +101,12 @@ namespace ElementSymbolMemorizeAssistant
 			for( int i = 0; i < listIdx.Count; i ++ )
 			{
 				// 右側
-				RowDefinition rowDefL1 = new RowDefinition();
-				rowDefL1.Height = new GridLength( 1, GridUnitType.Star );
-				gridR.RowDefinitions.Add( rowDefL1 );
-				RowDefinition rowDefL2 = new RowDefinition();
-				rowDefL2.Height = new GridLength( 4, GridUnitType.Star );
-				gridR.RowDefinitions.Add( rowDefL2 );
+				RowDefinition rowDefR1 = new RowDefinition();
+				rowDefR1.Height = new GridLength( 1, GridUnitType.Star );
+				gridR.RowDefinitions.Add( rowDefR1 );
+				RowDefinition rowDefR2 = new RowDefinition();
+				rowDefR2.Height = new GridLength( 4, GridUnitType.Star );
+				gridR.RowDefinitions.Add( rowDefR2 );
 			}
 
 			// 左側
