@@ -20,8 +20,6 @@ namespace ElementSymbolMemorizeAssistant
 
             // The pair of range boxes stays disabled until the custom range radio button is
             // checked, which turns them on through its CheckedChanged handler.
-            this.nudLowerRange.Enabled = true;
-            this.nudUpperRange.Enabled = true;
             this.nudLowerRange.Enabled = false;
             this.nudUpperRange.Enabled = false;
             // Hooked before the stored range is copied in, so each box's value at once clamps the
