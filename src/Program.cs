@@ -24,8 +24,7 @@ namespace ElementSymbolMemorizeAssistant
             // on commas with no handling of quoting.
             while (streamReader.Peek() > -1)
             {
-                string[] fields = streamReader.ReadLine().Split(',');
-                CData.listData.Add(fields);
+                CData.listData.Add(streamReader.ReadLine().Split(','));
             }
             streamReader.Close();
 
